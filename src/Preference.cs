@@ -1,0 +1,6 @@
+namespace Clients.ObneDex.Models
+{
+    public sealed class Preference
+    {
+    }
+}
